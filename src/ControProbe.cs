@@ -12,7 +12,7 @@ public class ControProbe : MonoBehaviour {
 		
 		// The three checks are exclusive, so each frame only one branch runs and only its own axis
 		// is mirrored.
-		if((directionFaced == Direction.X))
+		if (directionFaced == Direction.X)
 		{
 			// Mirror across the plane: the probe sits as far past the plane as the character is
 			// before it, e.g. plane x 10, character x 7 gives offset 3 and probe x 13.
@@ -30,7 +30,7 @@ public class ControProbe : MonoBehaviour {
 			this.transform.position = position;
 		}
 		
-		if((directionFaced == Direction.Y))
+		if (directionFaced == Direction.Y)
 		{
 			offset = plane.transform.position.y - character.transform.position.y;
 			position = this.transform.position;
@@ -44,7 +44,7 @@ public class ControProbe : MonoBehaviour {
 			this.transform.position = position;
 		}
 		
-		if((directionFaced == Direction.Z))
+		if (directionFaced == Direction.Z)
 		{
 			offset = plane.transform.position.z - character.transform.position.z;
 			position = this.transform.position;

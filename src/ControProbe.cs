@@ -67,7 +67,7 @@ public class ControProbe : MonoBehaviour {
 }
 
 [System.Serializable]
-public enum Direction  : int{
+public enum Direction {
 	X,
 	Y,
 	Z,
